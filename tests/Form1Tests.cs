@@ -69,7 +69,7 @@ namespace MelleFen
             Add(form.Button2, "Nice team", 1);
             Assert.Equal("1) Better pay ***\r\n2) Nice team *\r\n", form.TextBox2.Text);
             Assert.Equal("", form.TextBox3.Text);
-            Assert.StartsWith("Pros average 2 out of 5 stars.", form.TextBox4.Text);
+            Assert.StartsWith("Pros average 2 out of 5 stars.\r\nCons average 0 out of 5 stars.\r\n", form.TextBox4.Text);
             AssertReset();
         }
 
