@@ -97,7 +97,7 @@ namespace MelleFen
         {
             // Nothing is filed while the thought is empty or no star is chosen, so stars is 1 to 5
             // in the switch below and every entry adds to both the count and the star total.
-            if (Operators.ConditionalCompareObjectEqual(TextBox1.Text, "", false) | GlobalVariables.stars == 0)
+            if (TextBox1.Text == "" || GlobalVariables.stars == 0)
                 return;
             // The count is raised before it is written, so entries are numbered from 1.
             GlobalVariables.numpros = checked(GlobalVariables.numpros + 1);
@@ -156,7 +156,7 @@ namespace MelleFen
         private void Button3_Click(object sender, EventArgs e)
         {
             // Same guard as for pros: an empty thought or zero stars files nothing.
-            if (Operators.ConditionalCompareObjectEqual(TextBox1.Text, "", false) | GlobalVariables.stars == 0)
+            if (TextBox1.Text == "" || GlobalVariables.stars == 0)
                 return;
             GlobalVariables.numcons = checked(GlobalVariables.numcons + 1);
             GlobalVariables.cons = GlobalVariables.cons + Conversions.ToString(GlobalVariables.numcons) + ") ";
