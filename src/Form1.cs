@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace MelleFen
 {
@@ -103,7 +101,7 @@ namespace MelleFen
             GlobalVariables.numpros = checked(GlobalVariables.numpros + 1);
             // pros holds the whole list so far; each entry adds a line like "2) text ***" and the
             // box is refilled from it.
-            GlobalVariables.pros = GlobalVariables.pros + Conversions.ToString(GlobalVariables.numpros) + ") ";
+            GlobalVariables.pros += GlobalVariables.numpros + ") ";
             GlobalVariables.pros += TextBox1.Text;
             switch (GlobalVariables.stars)
             {
@@ -159,7 +157,7 @@ namespace MelleFen
             if (TextBox1.Text == "" || GlobalVariables.stars == 0)
                 return;
             GlobalVariables.numcons = checked(GlobalVariables.numcons + 1);
-            GlobalVariables.cons = GlobalVariables.cons + Conversions.ToString(GlobalVariables.numcons) + ") ";
+            GlobalVariables.cons += GlobalVariables.numcons + ") ";
             GlobalVariables.cons += TextBox1.Text;
             switch (GlobalVariables.stars)
             {
@@ -221,7 +219,7 @@ namespace MelleFen
             if (GlobalVariables.numpros == 0)
                 analysis = "Pros average 0 out of 5 stars.\r";
             else
-                analysis = "Pros average " + Conversions.ToString(number) + " out of 5 stars.\r";
+                analysis = "Pros average " + number + " out of 5 stars.\r";
             analysis += "\n";
             // Same as for pros: numcons of 0 yields NaN here, and the zero check below keeps it
             // out of the text.
@@ -230,15 +228,15 @@ namespace MelleFen
             if (GlobalVariables.numcons == 0)
                 analysis += "Cons average 0 out of 5 stars.\r";
             else
-                analysis = analysis + "Cons average " + Conversions.ToString(number) + " out of 5 stars.\r";
+                analysis += "Cons average " + number + " out of 5 stars.\r";
             analysis += "\n";
             analysis += "--------------------------------------------\r";
             analysis += "\n";
             // Example: 3 pros and 2 cons give 5, shown as "Pros added 3 out of 5 times."
             var totalvotes = checked(GlobalVariables.numpros + GlobalVariables.numcons);
-            analysis = analysis + "Pros added " + Conversions.ToString(GlobalVariables.numpros) + " out of " + Conversions.ToString(totalvotes) + " times.\r";
+            analysis += "Pros added " + GlobalVariables.numpros + " out of " + totalvotes + " times.\r";
             analysis += "\n";
-            analysis = analysis + "Cons added " + Conversions.ToString(GlobalVariables.numcons) + " out of " + Conversions.ToString(totalvotes) + " times.";
+            analysis += "Cons added " + GlobalVariables.numcons + " out of " + totalvotes + " times.";
             TextBox4.Text = analysis;
         }
     }
